@@ -101,8 +101,8 @@ namespace SafetyLock
         {
 
         
-            // Unlike the load path, btnDB is left enabled here, so repeated clicks can run several
-            // checks at once and the last to finish sets the buttons.
+            // As in the load path, btnDB is disabled until the check completes, so repeated clicks
+            // cannot run several checks at once.
             BackgroundWorker bw = new BackgroundWorker();
 
 // this allows our worker to report progress during work
@@ -116,6 +116,7 @@ namespace SafetyLock
 // start the asynchronous operation
             if (bw.IsBusy != true)
             {
+                btnDB.Enabled = false;
                 bw.RunWorkerAsync();
             }
           
