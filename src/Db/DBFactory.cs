@@ -252,13 +252,14 @@ namespace SafetyLock.Db
 			da["comando"].InsertCommand.Parameters.Add("?id",MySqlDbType.Int16, 11,"id");
 			da["comando"].InsertCommand.Parameters.Add("?codComando",MySqlDbType.String, 255,"codComando");
 			// pessoaID is bound by value, as in the instalacao adapter. Rows saved through this
-			// adapter get the pessoaID the method was called with, not the row's own column.
-			da["comando"].InsertCommand.Parameters.AddWithValue("?pessoaID", pessoaID);
+			// adapter get the pessoaID the method was called with, not the row's own column; for -1
+			// that is NULL, so they stay codes held by no one.
+			da["comando"].InsertCommand.Parameters.AddWithValue("?pessoaID", pessoaID == -1 ? (object)DBNull.Value : pessoaID);
 			
 			da["comando"].UpdateCommand = new MySqlCommand("UPDATE `comando` SET `codComando` = ?codComando, `pessoaID` = ?pessoaID WHERE `id`= ?id LIMIT 1;",conn);
 			da["comando"].UpdateCommand.Parameters.Add("?id",MySqlDbType.Int16, 11,"id");
 			da["comando"].UpdateCommand.Parameters.Add("?codComando",MySqlDbType.String, 255,"codComando");
-			da["comando"].UpdateCommand.Parameters.AddWithValue("?pessoaID", pessoaID);
+			da["comando"].UpdateCommand.Parameters.AddWithValue("?pessoaID", pessoaID == -1 ? (object)DBNull.Value : pessoaID);
 
 			da["comando"].DeleteCommand = new MySqlCommand("DELETE FROM `comando` WHERE `id`= ?id LIMIT 1;",conn);
 			da["comando"].DeleteCommand.Parameters.Add("?id",MySqlDbType.Int16, 11,"id");
