@@ -420,7 +420,7 @@ namespace SafetyLock.Db
 
         /// <summary>
         /// The method returns the trimmed name of the first holder found, or an empty string when
-        /// no comando row has this code.
+        /// no comando row has this code or no one holds it.
         /// </summary>
         public String verificarComandoAtribuido(String codComando)
         {
@@ -430,7 +430,7 @@ namespace SafetyLock.Db
             MySqlCommand myCommand = new MySqlCommand("select pessoa.nome from `comando` left join pessoa on pessoa.id = comando.pessoaid where `codComando` = ?codComando", conn);
             myCommand.Parameters.AddWithValue("?codComando", codComando);
             MySqlDataReader reader = myCommand.ExecuteReader();
-            if (reader.Read())
+            if (reader.Read() && !reader.IsDBNull(0))
             {
                 ret = reader.GetString(0);               
             }
