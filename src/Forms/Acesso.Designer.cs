@@ -102,9 +102,9 @@ namespace SafetyLock.Forms
             // 
             // lblMensagem
             // 
+            this.lblMensagem.AutoSize = true;
             this.lblMensagem.Location = new System.Drawing.Point(12, 323);
             this.lblMensagem.Name = "lblMensagem";
-            this.lblMensagem.Size = new System.Drawing.Size(479, 13);
             // 
             // btnGuardar
             // 

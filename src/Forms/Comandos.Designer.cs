@@ -31,6 +31,7 @@ namespace SafetyLock.Forms
             this.cbPessoas = new System.Windows.Forms.ComboBox();
             this.dgvComandos = new System.Windows.Forms.DataGridView();
             this.lblMensagem = new System.Windows.Forms.Label();
+            this.txtComando = new System.Windows.Forms.TextBox();
             this.btnNovo = new System.Windows.Forms.Button();
             this.btnGuardar = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dgvComandos)).BeginInit();
@@ -51,25 +52,31 @@ namespace SafetyLock.Forms
             this.dgvComandos.AllowUserToAddRows = false;
             this.dgvComandos.Location = new System.Drawing.Point(12, 41);
             this.dgvComandos.Name = "dgvComandos";
-            this.dgvComandos.Size = new System.Drawing.Size(460, 271);
+            this.dgvComandos.Size = new System.Drawing.Size(460, 250);
             // 
             // lblMensagem
             // 
-            this.lblMensagem.Location = new System.Drawing.Point(12, 323);
+            this.lblMensagem.AutoSize = true;
+            this.lblMensagem.Location = new System.Drawing.Point(12, 328);
             this.lblMensagem.Name = "lblMensagem";
-            this.lblMensagem.Size = new System.Drawing.Size(298, 13);
+            // 
+            // txtComando
+            // 
+            this.txtComando.Location = new System.Drawing.Point(12, 299);
+            this.txtComando.Name = "txtComando";
+            this.txtComando.Size = new System.Drawing.Size(100, 20);
             // 
             // btnNovo
             // 
-            this.btnNovo.Location = new System.Drawing.Point(316, 318);
+            this.btnNovo.Location = new System.Drawing.Point(118, 297);
             this.btnNovo.Name = "btnNovo";
-            this.btnNovo.Size = new System.Drawing.Size(75, 23);
-            this.btnNovo.Text = "Novo";
+            this.btnNovo.Size = new System.Drawing.Size(100, 23);
+            this.btnNovo.Text = "Novo comando";
             this.btnNovo.Click += new System.EventHandler(this.btnNovo_Click);
             // 
             // btnGuardar
             // 
-            this.btnGuardar.Location = new System.Drawing.Point(397, 318);
+            this.btnGuardar.Location = new System.Drawing.Point(397, 297);
             this.btnGuardar.Name = "btnGuardar";
             this.btnGuardar.Size = new System.Drawing.Size(75, 23);
             this.btnGuardar.Text = "Guardar";
@@ -81,6 +88,7 @@ namespace SafetyLock.Forms
             this.Controls.Add(this.cbPessoas);
             this.Controls.Add(this.dgvComandos);
             this.Controls.Add(this.lblMensagem);
+            this.Controls.Add(this.txtComando);
             this.Controls.Add(this.btnNovo);
             this.Controls.Add(this.btnGuardar);
             this.Name = "Comandos";
@@ -88,6 +96,7 @@ namespace SafetyLock.Forms
             this.Load += new System.EventHandler(this.Comandos_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvComandos)).EndInit();
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
@@ -96,6 +105,7 @@ namespace SafetyLock.Forms
         private System.Windows.Forms.ComboBox cbPessoas;
         private System.Windows.Forms.DataGridView dgvComandos;
         private System.Windows.Forms.Label lblMensagem;
+        private System.Windows.Forms.TextBox txtComando;
         private System.Windows.Forms.Button btnNovo;
         private System.Windows.Forms.Button btnGuardar;
     }

@@ -48,11 +48,16 @@ namespace SafetyLock.Forms
         /// Saves nothing while an added or changed code is held by another person, and names that
         /// person.
         /// </summary>
+        /// <summary>
+        /// A code cannot be empty, so a new row takes the code typed beside the button.
+        /// </summary>
         private void btnNovo_Click(object sender, EventArgs e)
         {
             if (ds != null)
             {
-                ds.Tables["comando"].Rows.Add();
+                DataRow row = ds.Tables["comando"].NewRow();
+                row["codComando"] = txtComando.Text;
+                ds.Tables["comando"].Rows.Add(row);
             }
         }
 
@@ -62,7 +67,6 @@ namespace SafetyLock.Forms
             {
                 return;
             }
-            Validate();
             BindingContext[ds, "comando"].EndCurrentEdit();
             DBFactory db = new DBFactory();
             String pessoa;

@@ -58,9 +58,9 @@ namespace SafetyLock.Forms
             // 
             // lblResultado
             // 
+            this.lblResultado.AutoSize = true;
             this.lblResultado.Location = new System.Drawing.Point(12, 45);
             this.lblResultado.Name = "lblResultado";
-            this.lblResultado.Size = new System.Drawing.Size(362, 13);
             // 
             // Consultar
             // 

@@ -15,7 +15,6 @@ namespace SafetyLock.Forms
     {
         public static bool Tabela(Form form, DataSet ds, Dictionary<String, MySqlDataAdapter> da, String tabela)
         {
-            form.Validate();
             form.BindingContext[ds, tabela].EndCurrentEdit();
             try
             {

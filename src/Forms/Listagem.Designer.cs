@@ -84,9 +84,9 @@ namespace SafetyLock.Forms
             // 
             // lblTotal
             // 
+            this.lblTotal.AutoSize = true;
             this.lblTotal.Location = new System.Drawing.Point(12, 41);
             this.lblTotal.Name = "lblTotal";
-            this.lblTotal.Size = new System.Drawing.Size(660, 13);
             // 
             // dgvReport
             // 

@@ -50,13 +50,13 @@ namespace SafetyLock.Tests
             using (Comandos form = TestDb.Show<Comandos>())
             {
                 ComboBox cbPessoas = TestDb.Find<ComboBox>(form, "cbPessoas");
-                cbPessoas.SelectedIndex = 1;
-                TestDb.Grid(form, "dgvComandos").Rows.Add(null, "A1");
-                TestDb.Click(form, "btnGuardar");
-
-                cbPessoas.SelectedIndex = 2;
-                TestDb.Grid(form, "dgvComandos").Rows.Add(null, "A1");
-                TestDb.Click(form, "btnGuardar");
+                TestDb.Find<TextBox>(form, "txtComando").Text = "A1";
+                foreach (int index in new[] { 1, 2 })
+                {
+                    cbPessoas.SelectedIndex = index;
+                    TestDb.Click(form, "btnNovo");
+                    TestDb.Click(form, "btnGuardar");
+                }
                 Assert.Contains("Ana", TestDb.Find<Label>(form, "lblMensagem").Text);
             }
             Assert.Equal("Ana", TestDb.Scalar("SELECT group_concat(p.nome) FROM comando c JOIN pessoa p ON p.id = c.pessoaID"));
