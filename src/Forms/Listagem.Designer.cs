@@ -55,23 +55,23 @@ namespace SafetyLock.Forms
             // 
             // chkComAcesso
             // 
+            this.chkComAcesso.AutoSize = true;
             this.chkComAcesso.Location = new System.Drawing.Point(224, 12);
             this.chkComAcesso.Name = "chkComAcesso";
-            this.chkComAcesso.Size = new System.Drawing.Size(90, 20);
             this.chkComAcesso.Text = "Com acesso";
             // 
             // chkSemAcesso
             // 
+            this.chkSemAcesso.AutoSize = true;
             this.chkSemAcesso.Location = new System.Drawing.Point(320, 12);
             this.chkSemAcesso.Name = "chkSemAcesso";
-            this.chkSemAcesso.Size = new System.Drawing.Size(90, 20);
             this.chkSemAcesso.Text = "Sem acesso";
             // 
             // chkDistintos
             // 
+            this.chkDistintos.AutoSize = true;
             this.chkDistintos.Location = new System.Drawing.Point(416, 12);
             this.chkDistintos.Name = "chkDistintos";
-            this.chkDistintos.Size = new System.Drawing.Size(75, 20);
             this.chkDistintos.Text = "Distintos";
             // 
             // btnGerar
