@@ -40,8 +40,7 @@ namespace SafetyLock.Tests
         }
 
         /// <summary>
-        /// Opens a screen as the main window does, so its Load handler runs, with a clean database
-        /// only when asked.
+        /// Opens a screen as the main window does, so its Load handler runs.
         /// </summary>
         public static T Show<T>() where T : Form, new()
         {
