@@ -45,7 +45,7 @@ namespace SafetyLock.Db
 			da["cliente"].UpdateCommand.Parameters.Add("?nome",MySqlDbType.String, 255,"nome");
 			da["cliente"].UpdateCommand.Parameters.Add("?morada",MySqlDbType.String, 255,"morada");
 			da["cliente"].UpdateCommand.Parameters.Add("?telefone",MySqlDbType.String, 255,"telefone");
-			da["cliente"].UpdateCommand.Parameters.Add("?email",MySqlDbType.String, 100,"email");
+			da["cliente"].UpdateCommand.Parameters.Add("?email",MySqlDbType.String, 255,"email");
 
 			da["cliente"].DeleteCommand = new MySqlCommand("DELETE FROM `cliente` WHERE `id`= ?id LIMIT 1;",conn);
 			da["cliente"].DeleteCommand.Parameters.Add("?id",MySqlDbType.Int16, 11,"id");
@@ -483,13 +483,15 @@ namespace SafetyLock.Db
             codComandoID = -1;
                 try
                 {
-                    MySqlConnection conn = new MySqlConnection(dbHelper.ConnectionString);
-                    conn.Open();
-                    MySqlCommand myCommand = new MySqlCommand("insert into comando (codComando, pessoaID) values (?codComando, ?pessoaID)", conn);
-                    myCommand.Parameters.AddWithValue("?codComando", codComando);
-                    myCommand.Parameters.AddWithValue("?pessoaID", pessoaID);
-                    myCommand.ExecuteNonQuery();                    
-                    ret = true;                    
+                    using (MySqlConnection conn = new MySqlConnection(dbHelper.ConnectionString))
+                    {
+                        conn.Open();
+                        MySqlCommand myCommand = new MySqlCommand("insert into comando (codComando, pessoaID) values (?codComando, ?pessoaID)", conn);
+                        myCommand.Parameters.AddWithValue("?codComando", codComando);
+                        myCommand.Parameters.AddWithValue("?pessoaID", pessoaID);
+                        myCommand.ExecuteNonQuery();                    
+                        ret = true;                    
+                    }
                 }
                 catch (Exception)
                 {

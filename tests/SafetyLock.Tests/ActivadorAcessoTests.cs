@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using SafetyLock.Db;
 using SafetyLock.Forms;
 using Xunit;
 
@@ -55,6 +56,20 @@ namespace SafetyLock.Tests
             }
             Assert.Equal("R1", TestDb.Scalar("SELECT group_concat(c.codComando) FROM acesso a JOIN comando c ON c.id = a.codComandoID"));
             Assert.Equal("Ana", TestDb.Scalar("SELECT p.nome FROM comando c JOIN pessoa p ON p.id = c.pessoaID WHERE c.codComando = 'A1'"));
+        }
+
+        [Fact]
+        public void AssociarComandoGivesBackItsConnectionsWhetherTheInsertWorksOrFails()
+        {
+            TestDb.Exec("INSERT INTO pessoa (nome) VALUES ('Ana');");
+            object ligadas = TestDb.Scalar("SELECT count(*) FROM information_schema.processlist");
+            int codComandoID;
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.True(new DBFactory().associarComando(1, "A" + i, out codComandoID));
+                Assert.False(new DBFactory().associarComando(1, "A" + i, out codComandoID));
+            }
+            Assert.Equal(ligadas, TestDb.Scalar("SELECT count(*) FROM information_schema.processlist"));
         }
 
         [Fact]
