@@ -128,30 +128,35 @@ namespace SafetyLock
             // until it closes and only one screen is open at a time.
             Clientes clientes = new Clientes();
             clientes.ShowDialog(this);
+            clientes.Dispose();
         }
 
         private void btnInstalacoes_Click(object sender, EventArgs e)
         {
             Instalacoes instal = new Instalacoes();
             instal.ShowDialog(this);
+            instal.Dispose();
         }
 
         private void btnPessoas_Click(object sender, EventArgs e)
         {
             Pessoas pessoas = new Pessoas();
             pessoas.ShowDialog(this);
+            pessoas.Dispose();
         }
 
         private void btnComandos_Click(object sender, EventArgs e)
         {
             Comandos comandos = new Comandos();
             comandos.ShowDialog(this);
+            comandos.Dispose();
         }
 
         private void btnAcessos_Click(object sender, EventArgs e)
         {
              Acesso acesso = new Acesso();
             acesso.ShowDialog(this);
+            acesso.Dispose();
         }
 
         /// <summary>
@@ -162,24 +167,28 @@ namespace SafetyLock
         {
             Clientes clientes = new Clientes();
             clientes.ShowDialog(this);
+            clientes.Dispose();
         }
 
         private void gerirToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Instalacoes instal = new Instalacoes();
             instal.ShowDialog(this);
+            instal.Dispose();
         }
 
         private void gerirToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             Pessoas pessoas = new Pessoas();
             pessoas.ShowDialog(this);
+            pessoas.Dispose();
         }
 
         private void gerirToolStripMenuItem3_Click(object sender, EventArgs e)
         {
             Comandos comandos = new Comandos();
             comandos.ShowDialog(this);
+            comandos.Dispose();
 
         }
 
@@ -187,12 +196,14 @@ namespace SafetyLock
         {
             Acesso acesso = new Acesso();
             acesso.ShowDialog(this);
+            acesso.Dispose();
         }
 
         private void btnActivador_Click(object sender, EventArgs e)
         {
             Activador ac = new Activador();
             ac.ShowDialog(this);
+            ac.Dispose();
         }
 
         /// <summary>
@@ -207,6 +218,7 @@ namespace SafetyLock
         {
             Activador ac = new Activador();
             ac.ShowDialog(this);
+            ac.Dispose();
 
         }
 
@@ -214,30 +226,35 @@ namespace SafetyLock
         {
             Forms.Config confiForm = new Forms.Config();
             confiForm.ShowDialog(this);
+            confiForm.Dispose();
         }
 
         private void btnLogEntradas_Click(object sender, EventArgs e)
         {
             Forms.LogEntradas lgEntradas = new Forms.LogEntradas();
             lgEntradas.ShowDialog(this);
+            lgEntradas.Dispose();
         }
 
         private void btnLogUpdate_Click(object sender, EventArgs e)
         {
             Forms.LogUpdate lgUpdate = new Forms.LogUpdate();
             lgUpdate.ShowDialog(this);
+            lgUpdate.Dispose();
         }
 
         private void btnConsultar_Click( object sender, EventArgs e )
         {
             Forms.Consultar consultar = new Forms.Consultar();
             consultar.ShowDialog( this );
+            consultar.Dispose();
         }
 
         private void btnListar_Click( object sender, EventArgs e )
         {
             Forms.Listagem list = new Forms.Listagem();
             list.ShowDialog(this);
+            list.Dispose();
         }
     }
 }
