@@ -45,10 +45,6 @@ namespace SafetyLock.Forms
         }
 
         /// <summary>
-        /// Saves nothing while an added or changed code is held by another person, and names that
-        /// person.
-        /// </summary>
-        /// <summary>
         /// A code cannot be empty, so a new row takes the code typed beside the button.
         /// </summary>
         private void btnNovo_Click(object sender, EventArgs e)
@@ -61,6 +57,10 @@ namespace SafetyLock.Forms
             }
         }
 
+        /// <summary>
+        /// Saves nothing while an added or changed code is held by another person, and names that
+        /// person.
+        /// </summary>
         private void btnGuardar_Click(object sender, EventArgs e)
         {
             if (ds == null)
